@@ -1,0 +1,7 @@
+namespace Microsoft.VisualStudio.TestTools.UnitTesting
+{
+    public interface IMessageBuilder
+    {
+        string Compose<TA, TE>(MessageBuilderInfo<TA, TE> info);
+    }
+}

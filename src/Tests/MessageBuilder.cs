@@ -1,0 +1,33 @@
+namespace Microsoft.VisualStudio.TestTools.UnitTesting.Assertions {
+    using System.Runtime.CompilerServices;
+    using Resource = Microsoft.VisualStudio.TestTools.UnitTesting.Properties.Resources;
+
+    public class DefaultMessageBuilder : IMessageBuilder
+    {
+        #region IMessageBuilder Members
+
+        public virtual string Compose<TA, TE>(MessageBuilderInfo<TA, TE> info)
+        {
+            return string.Format(
+                "{0} {1} {2} {3}.{4}",
+                FormatValue(info.Actual),
+                Resource.AssertinVerb,
+                info.AssertionPredicate,
+                FormatValue(info.Expected),
+                info.CustomMessage);
+        }
+
+        #endregion
+
+        public static string FormatValue<T>(T value)
+        {
+            if (ReferenceEquals(null, value))
+                return Resource.NullValue;
+
+            if (typeof(T) == typeof(string))
+                return string.Format("'{0}'", value);
+
+            return value.ToString();
+        }
+    }
+}
