@@ -11,7 +11,7 @@ namespace Microsoft.VisualStudio.TestTools.UnitTesting.Assertions {
             return string.Format(
                 "{0} {1} {2} {3}.{4}",
                 FormatValue(info.Actual),
-                Resource.AssertinVerb,
+                Resource.AssertionVerb,
                 info.AssertionPredicate,
                 FormatValue(info.Expected),
                 info.CustomMessage);
