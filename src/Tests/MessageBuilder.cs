@@ -1,5 +1,4 @@
 namespace Microsoft.VisualStudio.TestTools.UnitTesting.Assertions {
-    using System.Runtime.CompilerServices;
     using Resource = Microsoft.VisualStudio.TestTools.UnitTesting.Properties.Resources;
 
     public class DefaultMessageBuilder : IMessageBuilder
